@@ -5,7 +5,7 @@ namespace RestorePTP
         static void Main(string[] args)
         {
             bool status = true;
-            string path = null;
+            string hardwareID = null;
             if (args != null && args.Length > 0)
             {
                 if (args[0] == "0")
@@ -15,18 +15,18 @@ namespace RestorePTP
             }
             if (args != null && args.Length > 1)
             {
-                path = args[1];
+                hardwareID = args[1];
             }
 
-            StaticTools.Tools.ShowLog($"RestorePTP START, PTPHWID:{path}", "_RestorePTP", false);
+            StaticTools.Tools.ShowLog($"RestorePTP START, PTPHWID:{hardwareID}", "_RestorePTP", false);
             var machinename = StaticTools.Tools.GetMachineName();
             if (machinename == "Q304UA")
             {
                 StaticTools.DeviceHelper.SetDeviceEnabledByHardwareID(StaticTools.Tools.HIDGUID, "ACPI\\VEN_ELAN&DEV_1201", status);
             }
-            if (!string.IsNullOrEmpty(path))
+            if (!string.IsNullOrEmpty(hardwareID))
             {
-                StaticTools.DeviceHelper.SetDeviceEnabledByHardwareID(StaticTools.Tools.HIDGUID, path, status);
+                StaticTools.DeviceHelper.SetDeviceEnabledByHardwareID(StaticTools.Tools.HIDGUID, hardwareID, status);
             }
             else
             {
